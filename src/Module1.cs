@@ -22,8 +22,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void dla(std.ap* text)
 	{
-		string value = new string(erh(text));
-		global::System.Console.Out.WriteLine(value);
+		global::System.Console.Out.WriteLine(new string(erh(text)));
 	}
 
 	internal static unsafe void dlm(std.ge* self)
@@ -1073,16 +1072,7 @@ internal partial class Module1
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static bool dvu(global::System.Reflection.MemberInfo mi)
 	{
-		int num;
-		if (mi.MemberType != global::System.Reflection.MemberTypes.Method && mi.MemberType != global::System.Reflection.MemberTypes.NestedType)
-		{
-			num = 0;
-		}
-		else
-		{
-			num = 1;
-		}
-		return (byte)num != 0;
+		return mi.MemberType == global::System.Reflection.MemberTypes.Method || mi.MemberType == global::System.Reflection.MemberTypes.NestedType;
 	}
 
 	/// <summary>
