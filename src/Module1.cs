@@ -117,8 +117,7 @@ internal partial class Module1
 	[global::System.Security.SecuritySafeCritical]
 	internal static unsafe global::System.Reflection.ConstructorInfo dnl(hp* self)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		return (global::System.Reflection.ConstructorInfo)gCHandle.Target;
 	}
 
@@ -128,8 +127,7 @@ internal partial class Module1
 	[global::System.Security.SecuritySafeCritical]
 	internal static unsafe global::System.Reflection.ConstructorInfo dnm(hp* self)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		return (global::System.Reflection.ConstructorInfo)gCHandle.Target;
 	}
 
@@ -142,8 +140,7 @@ internal partial class Module1
 	[global::System.Diagnostics.DebuggerStepThrough]
 	internal static unsafe void dnn(hp* self)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		gCHandle.Free();
 		*(long*)self = 0L;
 	}
@@ -155,8 +152,7 @@ internal partial class Module1
 	[global::System.Runtime.CompilerServices.SpecialName]
 	internal static unsafe hp* dno(hp* self, hp* _right)
 	{
-		long num = *(long*)_right;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)_right);
 		*(long*)self = ((global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(gCHandle.Target)).ToInt64();
 		return self;
 	}
@@ -167,16 +163,14 @@ internal partial class Module1
 	[global::System.Security.SecuritySafeCritical]
 	internal static unsafe global::System.Reflection.MethodInfo dnp(hr* self)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		return (global::System.Reflection.MethodInfo)gCHandle.Target;
 	}
 
 	[global::System.Security.SecuritySafeCritical]
 	internal static unsafe global::System.Reflection.MethodInfo dnq(hr* self)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		return (global::System.Reflection.MethodInfo)gCHandle.Target;
 	}
 
@@ -187,8 +181,7 @@ internal partial class Module1
 	[global::System.Diagnostics.DebuggerStepThrough]
 	internal static unsafe void dnr(hr* self)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		gCHandle.Free();
 		*(long*)self = 0L;
 	}
@@ -197,8 +190,7 @@ internal partial class Module1
 	[global::System.Diagnostics.DebuggerStepThrough]
 	internal static unsafe void dns(hw* self)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		gCHandle.Free();
 		*(long*)self = 0L;
 	}
@@ -209,8 +201,7 @@ internal partial class Module1
 	[global::System.Runtime.CompilerServices.SpecialName]
 	internal static unsafe hw* dnt(hw* self, hw* _right)
 	{
-		long num = *(long*)_right;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)_right);
 		*(long*)self = ((global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(gCHandle.Target)).ToInt64();
 		return self;
 	}
@@ -219,8 +210,7 @@ internal partial class Module1
 	[global::System.Diagnostics.DebuggerStepThrough]
 	internal static unsafe void dnu(hx* self)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		gCHandle.Free();
 		*(long*)self = 0L;
 	}
@@ -231,16 +221,14 @@ internal partial class Module1
 	[global::System.Security.SecuritySafeCritical]
 	internal static unsafe global::System.Type dnv(hv* self)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		return (global::System.Type)gCHandle.Target;
 	}
 
 	[global::System.Security.SecuritySafeCritical]
 	internal static unsafe global::System.Type dnw(hv* self)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		return (global::System.Type)gCHandle.Target;
 	}
 
@@ -248,8 +236,7 @@ internal partial class Module1
 	[global::System.Security.SecurityCritical]
 	internal static unsafe void dnx(hv* self)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		gCHandle.Free();
 		*(long*)self = 0L;
 	}
@@ -261,8 +248,7 @@ internal partial class Module1
 	[global::System.Runtime.CompilerServices.SpecialName]
 	internal static unsafe hv* dny(hv* self, hv* _right)
 	{
-		long num = *(long*)_right;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)_right);
 		*(long*)self = ((global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(gCHandle.Target)).ToInt64();
 		return self;
 	}
@@ -275,8 +261,7 @@ internal partial class Module1
 	[global::System.Security.SecuritySafeCritical]
 	internal static unsafe hv* dny(hv* self)
 	{
-		global::System.IntPtr intPtr = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(null);
-		*(long*)self = intPtr.ToInt64();
+		*(long*)self = ((global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(null)).ToInt64();
 		return self;
 	}
 
@@ -286,16 +271,14 @@ internal partial class Module1
 	[global::System.Security.SecuritySafeCritical]
 	internal static unsafe object dnz(ia* self)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		return gCHandle.Target;
 	}
 
 	[global::System.Security.SecuritySafeCritical]
 	internal static unsafe object doa(ia* self)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		return gCHandle.Target;
 	}
 
@@ -307,8 +290,7 @@ internal partial class Module1
 	[global::System.Security.SecurityCritical]
 	internal static unsafe ia* dob(ia* self, object t)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		gCHandle.Target = t;
 		return self;
 	}
@@ -317,8 +299,7 @@ internal partial class Module1
 	[global::System.Security.SecurityCritical]
 	internal static unsafe void doc(ia* self)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		gCHandle.Free();
 		*(long*)self = 0L;
 	}
@@ -326,8 +307,7 @@ internal partial class Module1
 	[global::System.Runtime.CompilerServices.SpecialName]
 	internal static unsafe ia* dod(ia* self, ia* _right)
 	{
-		long num = *(long*)_right;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)_right);
 		*(long*)self = ((global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(gCHandle.Target)).ToInt64();
 		return self;
 	}
@@ -339,8 +319,7 @@ internal partial class Module1
 	[global::System.Security.SecuritySafeCritical]
 	internal static unsafe ia* dod(ia* self)
 	{
-		global::System.IntPtr intPtr = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(null);
-		*(long*)self = intPtr.ToInt64();
+		*(long*)self = ((global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(null)).ToInt64();
 		return self;
 	}
 
@@ -842,8 +821,7 @@ internal partial class Module1
 	[global::System.Runtime.CompilerServices.SpecialName]
 	internal static unsafe hx* dsu(hx* self, hx* _right)
 	{
-		long num = *(long*)_right;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)_right);
 		*(long*)self = ((global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(gCHandle.Target)).ToInt64();
 		return self;
 	}
@@ -851,8 +829,7 @@ internal partial class Module1
 	[global::System.Runtime.CompilerServices.SpecialName]
 	internal static unsafe hr* dsx(hr* self, hr* _right)
 	{
-		long num = *(long*)_right;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)_right);
 		*(long*)self = ((global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(gCHandle.Target)).ToInt64();
 		return self;
 	}
@@ -981,8 +958,7 @@ internal partial class Module1
 	[global::System.Security.SecuritySafeCritical]
 	internal static unsafe string dut(hw* self)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		return (string)gCHandle.Target;
 	}
 
@@ -1108,8 +1084,7 @@ internal partial class Module1
 	[global::System.Security.SecurityCritical]
 	internal static unsafe hv* dwr(hv* self, global::System.Type t)
 	{
-		long num = *(long*)self;
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(num);
+		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
 		gCHandle.Target = t;
 		return self;
 	}
